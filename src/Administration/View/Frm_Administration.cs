@@ -9,27 +9,18 @@ using System.Windows.Forms;
 using elmeTia.Controls.Administration.View;
 using eMailerWezwania.Administration.Interface;
 using eMailerWezwania.Administration.Presenter;
-using elmeTia.Utilities.Error;
 using elmeTia.Controls.BaseForms.Interface;
-using elmeTia.Controls.ViewForm.Entity;
-using elmeTia.Controls.ViewForm.Interface;
 using elmeTia.ErrorProvider.Presenter;
 using System.Collections;
-using elmeTia.Utilities;
 using System.Xml.Serialization;
-using elmeTia.Controls.BaseForms.View;
 using System.Threading;
-using elmeTia.Translation.Interface;
 using DevExpress.Data;
-using elmeTia.API.SystemObject.Entity;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraGrid.Views.Grid;
-using elmeTia.Translation;
 using elmeTia.Dictionary.ExtendedOwnField.View;
 using eMailerWezwania.Administration.CustomControl;
 using eMailerWezwania.Administration.Entity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using eMailerWezwania.Utilities.Enum;
 
 namespace eMailerWezwania.Administration.View
 {
@@ -40,6 +31,7 @@ namespace eMailerWezwania.Administration.View
         private E_EntryMode zmienDaneFormBaseTryb;
         private string aktualnaKartotekaZrodlo;
         private bool volumeEvent;
+        private string selectedMessage;
         int czasUsypania = 0;
         #endregion
 
@@ -78,6 +70,20 @@ namespace eMailerWezwania.Administration.View
             frtxtZKBlockOwnField.DataMember = "PolaWlasne";
             frtxtKFSBlockOwnField.DataSource = dsDataset;
             frtxtKFSBlockOwnField.DataMember = "PolaWlasne";
+            frintLanguageOwnField.DataSource = dsDataset;
+            frintLanguageOwnField.DataMember = "PolaWlasne";
+
+            // The other lookups list the ERP's dictionaries of the same dataset.
+            bsEmploeyeeAttribute.DataSource = dsDataset;
+            bsEmploeyeeAttribute.DataMember = "sl_CechaKh";
+            bsVindicationType.DataSource = dsDataset;
+            bsVindicationType.DataMember = "sl_TypyWindykacji";
+            bsVinicationForm.DataSource = dsDataset;
+            bsVinicationForm.DataMember = "sl_FormyWindykacji";
+            bsLanguage.DataSource = dsDataset.Tables["sl_Jezyki"].Rows.Cast<DataRow>()
+                .Select(vrlJezyk => new elmeTia.Translation.Entity.ClE_Language { Id = Convert.ToInt32(vrlJezyk["Id"]), Name = (string)vrlJezyk["Name"] }).ToList();
+            clESettlementFlagsBindingSource.DataSource = dsDataset.Tables["sl_FlagiRozrachunkow"].Rows.Cast<DataRow>()
+                .Select(vrlFlaga => new ClE_SettlementFlags { ID = Convert.ToInt32(vrlFlaga["ID"]), Name = (string)vrlFlaga["Name"] }).ToList();
 
 
 
@@ -132,6 +138,8 @@ namespace eMailerWezwania.Administration.View
             // The port editor is disabled until "Użyj wybranego portu" is ticked (see
             // frbitEmailPortSMTPWybrany_CheckedChanged).
             ErrorProviderPresn.AddControlMapping(frdecEmailPortSMTP, dsDataset, "adm_ParametryGeneralne", 0);
+            ErrorProviderPresn.AddControlMapping(frcmbEmailEncryption, dsDataset, "adm_ParametryGeneralne", (int)E_SmtpEncryption.NoEncryption);
+            ErrorProviderPresn.AddControlMapping(frtxtEmailNazwaUzytkownika, dsDataset, "adm_ParametryGeneralne", "");
             ErrorProviderPresn.AddControlMapping(frtxtEmailHaslo, dsDataset, "adm_ParametryGeneralne", "");
             ErrorProviderPresn.AddControlMapping(frtxtEmailAdresEmail, dsDataset, "adm_ParametryGeneralne", "");
             ErrorProviderPresn.AddControlMapping(frtxtEmailImieINazwisko, dsDataset, "adm_ParametryGeneralne", "");
@@ -303,6 +311,23 @@ namespace eMailerWezwania.Administration.View
         private void frbitAskBeforeSend_CheckedChanged(object sender, EventArgs e)
         {
             frtxtAskBeforeSendMessage.Enabled = frbitAskBeforeSend.Checked;
+        }
+
+        private void frbitAskBeforeSendCross_CheckedChanged(object sender, EventArgs e)
+        {
+            frtxtAskBeforeSendCrossMessage.Enabled = frbitAskBeforeSendCross.Checked;
+            frintAskBeforeSendCrossType.Enabled = frbitAskBeforeSendCross.Checked;
+        }
+
+        /// <summary>
+        /// The ellipsis button puts the chosen folder into the log folder field.
+        /// </summary>
+        private void frtxtSciezka_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            using (FolderBrowserDialog vrlDialog = new FolderBrowserDialog())
+            {
+                if (vrlDialog.ShowDialog(this) == DialogResult.OK) frtxtLogPath.EditValue = vrlDialog.SelectedPath;
+            }
         }
 
         /// <summary>
@@ -583,6 +608,7 @@ namespace eMailerWezwania.Administration.View
             labelControl6 = new LabelControl();
             frtxtAskBeforeSendCrossMessage = new MemoEdit();
             frbitAskBeforeSendCross = new CheckEdit();
+            frintAskBeforeSendCrossType = new CalcEdit();
             labelControl5 = new LabelControl();
             frtxtAskBeforeSendMessage = new MemoEdit();
             frbitAskBeforeSend = new CheckEdit();
@@ -744,6 +770,7 @@ namespace eMailerWezwania.Administration.View
             ((ISupportInitialize)(frbitShowErrorsWhenAutoSendMail.Properties)).BeginInit();
             ((ISupportInitialize)(frtxtAskBeforeSendCrossMessage.Properties)).BeginInit();
             ((ISupportInitialize)(frbitAskBeforeSendCross.Properties)).BeginInit();
+            ((ISupportInitialize)(frintAskBeforeSendCrossType.Properties)).BeginInit();
             ((ISupportInitialize)(frtxtAskBeforeSendMessage.Properties)).BeginInit();
             ((ISupportInitialize)(frbitAskBeforeSend.Properties)).BeginInit();
             ((ISupportInitialize)(frbitSendPurchaseOrderBySMS.Properties)).BeginInit();
@@ -1636,6 +1663,7 @@ namespace eMailerWezwania.Administration.View
             gpcDocumentAutoSend.Controls.Add(labelControl6);
             gpcDocumentAutoSend.Controls.Add(frtxtAskBeforeSendCrossMessage);
             gpcDocumentAutoSend.Controls.Add(frbitAskBeforeSendCross);
+            gpcDocumentAutoSend.Controls.Add(frintAskBeforeSendCrossType);
             gpcDocumentAutoSend.Controls.Add(labelControl5);
             gpcDocumentAutoSend.Controls.Add(frtxtAskBeforeSendMessage);
             gpcDocumentAutoSend.Controls.Add(frbitAskBeforeSend);
@@ -1710,6 +1738,14 @@ namespace eMailerWezwania.Administration.View
             frbitAskBeforeSendCross.Size = new Size(382, 20);
             frbitAskBeforeSendCross.TabIndex = 26;
             frbitAskBeforeSendCross.CheckedChanged += new EventHandler(frbitAskBeforeSendCross_CheckedChanged);
+            // 
+            // frintAskBeforeSendCrossType
+            // 
+            frintAskBeforeSendCrossType.Location = new Point(424, 310);
+            frintAskBeforeSendCrossType.Name = "frintAskBeforeSendCrossType";
+            frintAskBeforeSendCrossType.Properties.Mask.EditMask = "n0";
+            frintAskBeforeSendCrossType.Size = new Size(63, 20);
+            frintAskBeforeSendCrossType.TabIndex = 34;
             // 
             // labelControl5
             // 
@@ -2727,6 +2763,7 @@ namespace eMailerWezwania.Administration.View
             ((ISupportInitialize)(frbitShowErrorsWhenAutoSendMail.Properties)).EndInit();
             ((ISupportInitialize)(frtxtAskBeforeSendCrossMessage.Properties)).EndInit();
             ((ISupportInitialize)(frbitAskBeforeSendCross.Properties)).EndInit();
+            ((ISupportInitialize)(frintAskBeforeSendCrossType.Properties)).EndInit();
             ((ISupportInitialize)(frtxtAskBeforeSendMessage.Properties)).EndInit();
             ((ISupportInitialize)(frbitAskBeforeSend.Properties)).EndInit();
             ((ISupportInitialize)(frbitSendPurchaseOrderBySMS.Properties)).EndInit();
