@@ -115,5 +115,18 @@ namespace eMailerWezwania.Tests
         {
             return (T)vrpWindow.Controls.Find(vrpName, true)[0];
         }
+
+        /// <summary>Clicks the button as the user does, on its tab.</summary>
+        public static void ClickOnItsTab(this Form vrpWindow, Button vrpButton)
+        {
+            Control vrlPage = vrpButton;
+            while (!(vrlPage is TabPage))
+            {
+                vrlPage = vrlPage.Parent;
+            }
+
+            ((TabControl)vrlPage.Parent).SelectedTab = (TabPage)vrlPage;
+            vrpButton.PerformClick();
+        }
     }
 }

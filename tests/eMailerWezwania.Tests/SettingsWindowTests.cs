@@ -120,8 +120,7 @@ namespace eMailerWezwania.Tests
                 vrlFlags.EditValue = new List<object> { 1, 9 };
                 Assert.Equal("Sporny;  - ", vrlFlags.Text);
 
-                vrpWindow.Controls.OfType<DevExpress.XtraTab.XtraTabControl>().Single().SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)vrlFlags.Parent.Parent;
-                vrlFlags.Controls.OfType<Button>().Single(vrpButton => vrpButton.Text == "×").PerformClick();
+                vrpWindow.ClickOnItsTab(vrlFlags.Controls.OfType<Button>().Single(vrpButton => vrpButton.Text == "×"));
                 Assert.Null(vrlFlags.EditValue);
                 Assert.Equal("(Wybierz flagę własną)", vrlFlags.Text);
             });
