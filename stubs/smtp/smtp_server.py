@@ -51,8 +51,9 @@ def main():
     os.makedirs(args.dir, exist_ok=True)
 
     def authenticator(server, session, envelope, mechanism, auth_data):
+        # handled=False makes a failure answer "535 Authentication credentials invalid".
         return AuthResult(success=auth_data.login == args.user.encode()
-                          and auth_data.password == args.password.encode())
+                          and auth_data.password == args.password.encode(), handled=False)
 
     options = dict(hostname=args.host, port=args.port, authenticator=authenticator, auth_require_tls=False)
     if args.mode == "starttls":

@@ -154,5 +154,36 @@ namespace eMailerWezwania.Tests
                 Assert.Equal("(nieokreślony)", vrpWindow.Find<LookUpEdit>("frintType").Text);
             });
         }
+    
+        [Fact]
+        public void EllipsisPutsTheChosenFolderIntoTheLogFolderField()
+        {
+            Cl_TestDatabase.Create();
+
+            Cl_TestDatabase.ShowWindow(vrpWindow =>
+            {
+                ButtonEdit vrlLogPath = vrpWindow.Find<ButtonEdit>("frtxtLogPath");
+                Assert.Equal("Okno Dialogowe", vrlLogPath.Text);
+                using (Timer vrlTimer = new Timer { Interval = 300 })
+                {
+                    vrlTimer.Tick += (vrpSender, vrpArgs) =>
+                    {
+                        Form vrlDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(vrpForm => vrpForm.Text == "Browse For Folder");
+                        if (vrlDialog == null)
+                        {
+                            return;
+                        }
+
+                        TreeView vrlFolders = vrlDialog.Controls.OfType<TreeView>().Single();
+                        vrlFolders.SelectedNode = vrlFolders.Nodes[0];
+                        vrlDialog.Controls.OfType<Button>().Single(vrpButton => vrpButton.Text == "OK").PerformClick();
+                    };
+                    vrlTimer.Start();
+                    vrpWindow.ClickOnItsTab(vrlLogPath.Controls.OfType<Button>().Single());
+                }
+
+                Assert.Equal(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop), vrlLogPath.Text);
+            });
+        }
     }
 }
