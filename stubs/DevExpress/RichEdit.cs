@@ -66,7 +66,7 @@ namespace DevExpress.XtraRichEdit
 
         public IList<DocumentImage> Get(DocumentRange vrpRange)
         {
-            return document.ImageTags().Select(vrpTag => new DocumentImage(vrpTag.Item2)).ToList();
+            return document.EmbeddedImages().Select(vrpImage => new DocumentImage(vrpImage)).ToList();
         }
     }
 
@@ -91,17 +91,17 @@ namespace DevExpress.XtraRichEdit
 
         public string GetHtmlText(DocumentRange vrpRange, IUriProvider vrpUriProvider)
         {
-            List<Tuple<Match, OfficeImage>> vrlImages = ImageTags();
-            int vrlImageIndex = 0;
-            return ImageSource.Replace(owner.HtmlText ?? "", vrpMatch => vrpMatch.Groups[1].Value + vrpUriProvider.CreateImageUri(vrlImages[vrlImageIndex++].Item2));
+            return ImageSource.Replace(owner.HtmlText ?? "", vrpMatch => vrpMatch.Groups[1].Value + vrpUriProvider.CreateImageUri(Image(vrpMatch)));
         }
 
-        internal List<Tuple<Match, OfficeImage>> ImageTags()
+        internal List<OfficeImage> EmbeddedImages()
         {
-            return ImageSource.Matches(owner.HtmlText ?? "").Cast<Match>()
-                              .Select(vrpMatch => Tuple.Create(vrpMatch, new OfficeImage(Convert.FromBase64String(vrpMatch.Groups[3].Value),
-                                                                                         OfficeImage.GetFormat(vrpMatch.Groups[2].Value))))
-                              .ToList();
+            return ImageSource.Matches(owner.HtmlText ?? "").Cast<Match>().Select(Image).ToList();
+        }
+
+        private static OfficeImage Image(Match vrpMatch)
+        {
+            return new OfficeImage(Convert.FromBase64String(vrpMatch.Groups[3].Value), OfficeImage.GetFormat(vrpMatch.Groups[2].Value));
         }
     }
 }
