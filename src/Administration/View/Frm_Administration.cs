@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using elmeTia.Controls.Administration.View;
 using eMailerWezwania.Administration.Interface;
-using eMailerWezwania.Administration.Presenter;
 using elmeTia.Controls.BaseForms.Interface;
 using elmeTia.ErrorProvider.Presenter;
 using System.Collections;
