@@ -19,7 +19,7 @@ namespace eMailerWezwania.Tests
             vrlListener.Stop();
             Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
-            string vrlScript = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/smtp/smtp_server.py"));
+            string vrlScript = Path.Combine(Cl_TestDatabase.Root, "stubs/smtp/smtp_server.py");
             process = Process.Start(new ProcessStartInfo("/usr/bin/python3",
                 $"{vrlScript} --port {Port} --user jan --password tajne --mode {vrpMode} --dir {Folder}")
             {

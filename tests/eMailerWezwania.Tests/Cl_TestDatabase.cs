@@ -17,7 +17,8 @@ namespace eMailerWezwania.Tests
     /// <summary>A new database made from the program's schema and the ERP stand-in, with the component loaded from it.</summary>
     internal static class Cl_TestDatabase
     {
-        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        /// <summary>The repository's folder.</summary>
+        internal static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
 
         /// <summary>Makes the database, runs vrpSql on it (values as @p0, @p1, ...) and loads the component.</summary>
         public static void Create(string vrpSql = null, params object[] vrpValues)
@@ -48,11 +49,12 @@ namespace eMailerWezwania.Tests
             }
         }
 
-        /// <summary>Wartosc stored under vrpKey with no RodzicKlucz; null where there is none.</summary>
-        public static object Stored(string vrpKey)
+        /// <summary>Wartosc stored under vrpKey and vrpParentKey (none by default) in vrpTable; null where there is none.</summary>
+        public static object Stored(string vrpKey, string vrpTable = "adm_ParametryGeneralne", string vrpParentKey = null)
         {
             using (SqliteConnection vrlConnection = Cl_Database.Open())
-            using (SqliteCommand vrlCommand = Cl_Database.Command(vrlConnection, "SELECT Wartosc FROM adm_ParametryGeneralne WHERE RodzicKlucz IS NULL AND Klucz = @Klucz", "@Klucz", vrpKey))
+            using (SqliteCommand vrlCommand = Cl_Database.Command(vrlConnection, "SELECT Wartosc FROM " + vrpTable + " WHERE RodzicKlucz IS @RodzicKlucz AND Klucz = @Klucz",
+                                                                  "@RodzicKlucz", vrpParentKey, "@Klucz", vrpKey))
             {
                 return vrlCommand.ExecuteScalar();
             }

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using elmeTia.Dictionary.ExtendedOwnField.View;
-using Mono.Data.Sqlite;
-using elmeTia.Utilities;
 using Xunit;
 
 namespace eMailerWezwania.Tests
@@ -16,15 +14,6 @@ namespace eMailerWezwania.Tests
         private static SimpleButton Button(Form vrpWindow, string vrpText)
         {
             return vrpWindow.Controls.OfType<SimpleButton>().Single(vrpButton => vrpButton.Text == vrpText);
-        }
-
-        private static object StoredUnder(string vrpTable, string vrpKey)
-        {
-            using (SqliteConnection vrlConnection = Cl_Database.Open())
-            using (SqliteCommand vrlCommand = Cl_Database.Command(vrlConnection, "SELECT Wartosc FROM " + vrpTable + " WHERE RodzicKlucz = 'Administracja' AND Klucz = @Klucz", "@Klucz", vrpKey))
-            {
-                return vrlCommand.ExecuteScalar();
-            }
         }
 
         [Fact]
@@ -52,9 +41,9 @@ namespace eMailerWezwania.Tests
             Assert.Equal("2025", Cl_TestDatabase.Stored("EmailPortSMTP"));
             Assert.Equal("2, 3", Cl_TestDatabase.Stored("SkipMarkedSettlements"));
             Assert.Equal("2", Cl_TestDatabase.Stored("CechaPracownikWezwania"));
-            Assert.Equal("2", StoredUnder("wez_wpisWezwania", "EmailPracownikCechaWezwania"));
-            Assert.Equal("True", StoredUnder("wez_wpisWezwania", "WezwanieCechy"));
-            Assert.Equal("4", StoredUnder("adm_ParametryGeneralne", "OwnKsefBlock"));
+            Assert.Equal("2", Cl_TestDatabase.Stored("EmailPracownikCechaWezwania", "wez_wpisWezwania", "Administracja"));
+            Assert.Equal("True", Cl_TestDatabase.Stored("WezwanieCechy", "wez_wpisWezwania", "Administracja"));
+            Assert.Equal("4", Cl_TestDatabase.Stored("OwnKsefBlock", "adm_ParametryGeneralne", "Administracja"));
 
             NAVComponents.Komponent = new NAVComponents();
             Cl_TestDatabase.ShowWindow(vrpWindow =>

@@ -61,19 +61,14 @@ namespace elmeTia.ErrorProvider.Presenter
             using (SqliteCommand vrlUpdate = Cl_Database.Command(vrlConnection,
                        "UPDATE " + vrpTable + " SET Wartosc = @Wartosc WHERE RodzicKlucz = @RodzicKlucz AND Klucz = @Klucz",
                        "@Wartosc", vrlText, "@RodzicKlucz", vrpParentKey, "@Klucz", vrpKey))
-            {
-                if (vrlUpdate.ExecuteNonQuery() > 0)
-                {
-                    return;
-                }
-            }
-
-            using (SqliteConnection vrlConnection = Cl_Database.Open())
             using (SqliteCommand vrlInsert = Cl_Database.Command(vrlConnection,
                        "INSERT INTO " + vrpTable + " (RodzicKlucz, Klucz, Wartosc) VALUES (@RodzicKlucz, @Klucz, @Wartosc)",
                        "@RodzicKlucz", vrpParentKey, "@Klucz", vrpKey, "@Wartosc", vrlText))
             {
-                vrlInsert.ExecuteNonQuery();
+                if (vrlUpdate.ExecuteNonQuery() == 0)
+                {
+                    vrlInsert.ExecuteNonQuery();
+                }
             }
         }
     }
