@@ -30,7 +30,7 @@ namespace eMailerWezwania.DS_DataSetTableAdapters
         private const string CONST_USTAWIENIA = "adm_ParametryGeneralne";
 
         // The ERP's dictionaries, each filled into the table of its name.
-        private static readonly string[] Slowniki = { "PolaWlasne", "sl_CechaKh", "sl_FlagiRozrachunkow", "sl_TypyWindykacji", "sl_FormyWindykacji", "sl_Jezyki" };
+        private static readonly string[] Slowniki = { "PolaWlasne", "sl_CechaKh", "sl_FlagiRozrachunkow", "sl_TypyWindykacji", "sl_FormyWindykacji", "sl_Jezyki", "sl_GrupyUzytkownikow" };
 
         /// <summary>Fills the general settings (those with no RodzicKlucz) and the dictionaries.</summary>
         public void Fill(DataSet vrpDataSet)

@@ -25,3 +25,7 @@ INSERT INTO sl_FormyWindykacji VALUES (1, 'E-mail'), (2, 'SMS'), (3, 'List');
 -- Languages.
 CREATE TABLE sl_Jezyki (Id INTEGER PRIMARY KEY, Name TEXT NOT NULL);
 INSERT INTO sl_Jezyki VALUES (1, 'polski'), (2, 'angielski'), (3, 'niemiecki');
+
+-- ERP user groups.
+CREATE TABLE sl_GrupyUzytkownikow (Id INTEGER PRIMARY KEY, GroupName TEXT NOT NULL);
+INSERT INTO sl_GrupyUzytkownikow VALUES (1, 'Administratorzy'), (2, 'Księgowość'), (3, 'Handlowcy');

@@ -31,6 +31,9 @@ namespace eMailerWezwania.Tests
                 vrpWindow.Find<ImageComboBoxEdit>("frcmbEmailEncryption").EditValue = 2;
                 vrpWindow.Find<CheckEdit>("frbitPolaGestora").Checked = true;
                 vrpWindow.Find<LookUpEdit>("frintCechaPracownikWezwania").EditValue = 2L;
+                vrpWindow.Find<CheckEdit>("frbitBlockDocumentEdit").Checked = true;
+                vrpWindow.Find<CheckEdit>("frbitEditByUser").Checked = true;
+                vrpWindow.Find<LookUpEdit>("frintUser").EditValue = 2L;
                 vrpWindow.Find<RadioGroup>("radioKSEFUIBlock").EditValue = 4;
                 vrpWindow.Find<CheckedComboBoxEdit>("frintSkipMarkedSettlements").EditValue = new List<object> { 2, 3 };
                 Button(vrpWindow, "Zapisz").PerformClick();
@@ -51,6 +54,8 @@ namespace eMailerWezwania.Tests
                 Assert.Equal("smtp.firma.pl", vrpWindow.Find<TextEdit>("frtxtEmailSerwerSMTP").Text);
                 Assert.Equal("Windykator", vrpWindow.Find<LookUpEdit>("frintCechaPracownikWezwania").Text);
                 Assert.True(vrpWindow.Find<LookUpEdit>("frintCechaPracownikWezwania").Enabled);
+                Assert.Equal("Księgowość", vrpWindow.Find<LookUpEdit>("frintUser").Text);
+                Assert.True(vrpWindow.Find<LookUpEdit>("frintUser").Enabled);
             });
         }
 
@@ -61,6 +66,7 @@ namespace eMailerWezwania.Tests
 
             Cl_TestDatabase.ShowWindow(vrpWindow =>
             {
+                Assert.Equal("", vrpWindow.Find<TextEdit>("frtxtEmailSerwerSMTP").Text);
                 vrpWindow.Find<TextEdit>("frtxtEmailSerwerSMTP").Text = "smtp.firma.pl";
                 Button(vrpWindow, "Anuluj").PerformClick();
             });
@@ -122,9 +128,9 @@ namespace eMailerWezwania.Tests
 
             Cl_TestDatabase.ShowWindow(vrpWindow =>
             {
-                IEnumerable<string> Names(string vrpLookup) =>
+                IEnumerable<string> Names(string vrpLookup, string vrpColumn = "Name") =>
                     ListBindingHelper.GetList(vrpWindow.Find<LookUpEdit>(vrpLookup).Properties.DataSource) is System.Collections.IList vrlRows
-                        ? vrlRows.Cast<object>().Select(vrpRow => (string)TypeDescriptor.GetProperties(vrpRow)["Name"].GetValue(vrpRow))
+                        ? vrlRows.Cast<object>().Select(vrpRow => (string)TypeDescriptor.GetProperties(vrpRow)[vrpColumn].GetValue(vrpRow))
                         : null;
 
                 Assert.Equal(new[] { "Blokada ZK" }, Names("frtxtZKBlockOwnField"));
@@ -140,6 +146,7 @@ namespace eMailerWezwania.Tests
                 Assert.Equal(new[] { "Polubowna", "Sądowa" }, Names("frintType"));
                 Assert.Equal(new[] { "E-mail", "SMS", "List" }, Names("frintForm"));
                 Assert.Equal(new[] { "polski", "angielski", "niemiecki" }, Names("frintDefaultLanguage"));
+                Assert.Equal(new[] { "Administratorzy", "Księgowość", "Handlowcy" }, Names("frintUser", "GroupName"));
                 Assert.Equal("(nieokreślony)", vrpWindow.Find<LookUpEdit>("frintType").Text);
             });
         }

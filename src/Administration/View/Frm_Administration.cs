@@ -79,6 +79,10 @@ namespace eMailerWezwania.Administration.View
             bsVindicationType.DataMember = "sl_TypyWindykacji";
             bsVinicationForm.DataSource = dsDataset;
             bsVinicationForm.DataMember = "sl_FormyWindykacji";
+            bsUserGroup.DataSource = dsDataset;
+            bsUserGroup.DataMember = "sl_GrupyUzytkownikow";
+            vruLanguage.DataSource = dsDataset.Tables["sl_Jezyki"];
+            vruMessagesType.DataSource = Enum.GetValues(typeof(E_MessageType)).Cast<E_MessageType>().Select(vrlTyp => new eMailerWezwania.MessageTemplate.Entity.ClE_MessageTemplate { Type = vrlTyp }).ToList();
             bsLanguage.DataSource = dsDataset.Tables["sl_Jezyki"].Rows.Cast<DataRow>()
                 .Select(vrlJezyk => new elmeTia.Translation.Entity.ClE_Language { Id = Convert.ToInt32(vrlJezyk["Id"]), Name = (string)vrlJezyk["Name"] }).ToList();
             clESettlementFlagsBindingSource.DataSource = dsDataset.Tables["sl_FlagiRozrachunkow"].Rows.Cast<DataRow>()
@@ -129,13 +133,14 @@ namespace eMailerWezwania.Administration.View
             ErrorProviderPresn.AddControlMapping(frbitShowErrorsWhenAutoSendMail, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitAskIfDocumentShouldBeSentAgain, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitAskBeforeSend, dsDataset, "adm_ParametryGeneralne", false);
-            ErrorProviderPresn.AddControlMapping(frtxtAskBeforeSendMessage, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frtxtAskBeforeSendMessage, dsDataset, "adm_ParametryGeneralne", "");
             ErrorProviderPresn.AddControlMapping(frbitAskBeforeSendCross, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frintAskBeforeSendCrossType, dsDataset, "adm_ParametryGeneralne", 1);
-            ErrorProviderPresn.AddControlMapping(frtxtAskBeforeSendCrossMessage, dsDataset, "adm_ParametryGeneralne", false);
-            ErrorProviderPresn.AddControlMapping(frtxtEmailSerwerSMTP, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frtxtAskBeforeSendCrossMessage, dsDataset, "adm_ParametryGeneralne", "");
+            ErrorProviderPresn.AddControlMapping(frtxtEmailSerwerSMTP, dsDataset, "adm_ParametryGeneralne", "");
             // The port editor is disabled until "Użyj wybranego portu" is ticked (see
             // frbitEmailPortSMTPWybrany_CheckedChanged).
+            ErrorProviderPresn.AddControlMapping(frbitEmailPortSMTPWybrany, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frdecEmailPortSMTP, dsDataset, "adm_ParametryGeneralne", 0);
             ErrorProviderPresn.AddControlMapping(frcmbEmailEncryption, dsDataset, "adm_ParametryGeneralne", (int)E_SmtpEncryption.NoEncryption);
             ErrorProviderPresn.AddControlMapping(frtxtEmailNazwaUzytkownika, dsDataset, "adm_ParametryGeneralne", "");
@@ -147,6 +152,7 @@ namespace eMailerWezwania.Administration.View
             ErrorProviderPresn.AddControlMapping(frbitSendOnEmployeeAddress, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitSendOnEmployeePrimaryAddress, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitShowInvalidEmailsAutoSend, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitShowInvalidEmailsNavireoComponent, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitEmailAddressSelector, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitEmailSprawdzajCertyfikatSMTP, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitKopiaDoNadawcy, dsDataset, "adm_ParametryGeneralne", false);
@@ -154,6 +160,13 @@ namespace eMailerWezwania.Administration.View
             ErrorProviderPresn.AddControlMapping(frbitSendSalesInvoicesByEmail, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitSendSalesOrderByEmail, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitSendSalesReturnByEmail, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitSendPurchaseOrderBySMS, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitSendSalesInvoicesBySMS, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitSendSalesOrderBySMS, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitSendSalesReturnBySMS, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitBlockDocumentEdit, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frbitEditByUser, dsDataset, "adm_ParametryGeneralne", false);
+            ErrorProviderPresn.AddControlMapping(frintUser, dsDataset, "adm_ParametryGeneralne", Cd);
             ErrorProviderPresn.AddControlMapping(frbitRequestEmailReadReceipt, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitReadRequestAdvertisement, dsDataset, "adm_ParametryGeneralne", false);
             ErrorProviderPresn.AddControlMapping(frbitReadRequestCall, dsDataset, "adm_ParametryGeneralne", false);
