@@ -27,7 +27,7 @@ namespace eMailerWezwania.DS_DataSetTableAdapters
         public const string CONST_SMS_PRACOWNIK_DOMYSLNY = "SmsPracownikDomyslny";
         public const string CONST_OWN_KSEF_BLOCK = "OwnKsefBlock";
 
-        private const string CONST_USTAWIENIA = "adm_ParametryGeneralne";
+        public const string CONST_USTAWIENIA = "adm_ParametryGeneralne";
 
         // The ERP's dictionaries, each filled into the table of its name.
         private static readonly string[] Slowniki = { "PolaWlasne", "sl_CechaKh", "sl_FlagiRozrachunkow", "sl_TypyWindykacji", "sl_FormyWindykacji", "sl_Jezyki", "sl_GrupyUzytkownikow" };

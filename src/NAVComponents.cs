@@ -14,8 +14,6 @@ namespace eMailerWezwania
     /// <summary>The add-on's component: the settings loaded from the database, their saving and the test e-mail.</summary>
     public class NAVComponents
     {
-        private const string CONST_USTAWIENIA = "adm_ParametryGeneralne";
-
         private readonly QueriesTableAdapter queriesTableAdapter = new QueriesTableAdapter();
 
         /// <summary>Loads the settings and applies the SMTP settings migration to them.</summary>
@@ -36,7 +34,7 @@ namespace eMailerWezwania
         /// <summary>The value of a general setting; null when it is not stored.</summary>
         public object Ustawienie(string vrpKlucz)
         {
-            return Cl_KeyValueTable.Read(Ustawienia.Tables[CONST_USTAWIENIA], vrpKlucz);
+            return Cl_KeyValueTable.Read(Ustawienia.Tables[QueriesTableAdapter.CONST_USTAWIENIA], vrpKlucz);
         }
 
         /// <summary>Writes the general settings added or changed since they were loaded.</summary>
@@ -120,7 +118,7 @@ namespace eMailerWezwania
 
         private void ZmienUstawienie(string vrpKlucz, object vrpWartosc)
         {
-            Cl_KeyValueTable.Write(Ustawienia.Tables[CONST_USTAWIENIA], vrpKlucz, vrpWartosc);
+            Cl_KeyValueTable.Write(Ustawienia.Tables[QueriesTableAdapter.CONST_USTAWIENIA], vrpKlucz, vrpWartosc);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace eMailerWezwania.emailMessages
 
         private static string Tekst(string vrpKlucz)
         {
-            return Convert.ToString(Ustawienie(vrpKlucz)) ?? "";
+            return Convert.ToString(Ustawienie(vrpKlucz));
         }
     }
 }
