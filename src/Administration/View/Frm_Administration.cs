@@ -470,15 +470,15 @@ namespace eMailerWezwania.Administration.View
         {
             NAVComponents.Komponent.ZapiszZUstawien();
             emailMessages.Globals.NAVComponent.ZapiszUstawienia();
-            frbitShippingIntegration.Enabled = false;
+            Invoke((Action)(() => frbitShippingIntegration.Enabled = false));
             czasUsypania = 0;
 
             NAVComponents.Komponent.PokazanieNiepoprawnychAdresow = false;
         }
 
         /// <summary>
-        /// Restores the form after the worker finishes. Errors here are shown to the user and
-        /// logged, not rethrown.
+        /// Restores the form after the worker finishes. Errors here and from the worker's save are
+        /// shown to the user and logged, not rethrown.
         /// </summary>
         private void backgroundWorkerWysylanie_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -496,6 +496,7 @@ namespace eMailerWezwania.Administration.View
                 frbitShippingIntegration.Enabled = true;
 
                 czasUsypania = 0;
+                if (e.Error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.Error).Throw();
             }
             catch (Exception ex)
             {
